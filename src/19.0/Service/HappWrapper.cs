@@ -1,0 +1,206 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace BelneLia.LanroVex.Happ
+{
+    [ComImport]
+    [Guid("7982B8C3-7F45-4AEF-A799-97ADF8264AF3")]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("BelneLia.LanroVex.Happ.IAPHappEvents\0\0")]
+    public class HappAPropIPClass :
+        IHapp,
+        HappAPropIP,
+        IAPHappEvents_Event,
+        IParentAdviseSink,
+        IHAPHandle
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743815)]
+        public virtual extern void Restore([In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743816)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void InitNew([In][Optional][MarshalAs(UnmanagedType.Struct)] object filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object overwrite);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743817)]
+        public virtual extern void InitFromFile([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object @readonly);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743818)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void InitFromArchive([In][MarshalAs(UnmanagedType.BStr)] ref string filename);
+        [DispId(1610743820)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Save();
+        [DispId(1610743821)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SaveAs([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [Optional][In][MarshalAs(UnmanagedType.Struct)] object overwrite);
+        [DispId(1610743822)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void WriteArchive([In][MarshalAs(UnmanagedType.BStr)] ref string filename);
+        [DispId(1610743823)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void Run();
+        [DispId(1610743824)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Close([In][Optional][MarshalAs(UnmanagedType.Struct)] object reserved);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1610743825)]
+        [SpecialName]
+        public virtual extern IHNode get_Choose([In][Out] ref short flag);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743826)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHSelection NewSelection([In][MarshalAs(UnmanagedType.BStr)] string Key);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743827)]
+        [SpecialName]
+        public virtual extern IHSelection get_Selection([In][MarshalAs(UnmanagedType.BStr)] string Key);
+        [DispId(1610743828)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteSelection([In][MarshalAs(UnmanagedType.BStr)] string Key);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743829)]
+        public virtual extern void SaveSelection([In][MarshalAs(UnmanagedType.BStr)] string Key);
+        [DispId(1610743830)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Reinit();
+        [DispId(1610743831)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void InitFromTemplate([In][MarshalAs(UnmanagedType.BStr)] ref string filename);
+        [DispId(1610743832)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHNode CreateRouteTree([In][MarshalAs(UnmanagedType.BStr)] ref string propname, [In][MarshalAs(UnmanagedType.BStr)] ref string routeid, [In][MarshalAs(UnmanagedType.BStr)] ref string opsetid, [In] short flag);
+        [DispId(1610743833)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern IHapp get_NewAsync([In][Optional][MarshalAs(UnmanagedType.Struct)] object filename);
+        [DispId(1610743834)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern void SetAsync();
+        [DispId(1610743836)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SaveLink([In][MarshalAs(UnmanagedType.Interface)] IStream pStrm, [In] int format);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743837)]
+        public virtual extern void LoadLink([In][MarshalAs(UnmanagedType.Interface)] IStream pStrm, [In] int format);
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743838)]
+        public virtual extern void RefreshExportedLinks();
+        [DispId(1610743839)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Activate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743840)]
+        public virtual extern void SetCompat([In] int flag);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void Reconcile([In] int code);
+        [DispId(1610743842)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AdviseParent(int dAdviseType, int lParam);
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1610743843)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern IHapp get_New2([In][Optional][MarshalAs(UnmanagedType.Struct)] object filename, [In] int bSync = 0);
+        [DispId(1610743844)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Generate([In][MarshalAs(UnmanagedType.BStr)] string filename, [In] int mode = 0);
+        [DispId(1610743845)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Readback([In][MarshalAs(UnmanagedType.BStr)] string filename, [In] int mode = 0);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743846)]
+        public virtual extern void SetParent([In][MarshalAs(UnmanagedType.Interface)] IParentAdviseSink pParentAdviseSink, [In] int dwCookie);
+        [DispId(1610743847)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void WriteArchive2([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In] int bSaveChildren);
+        [DispId(1610743848)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHapp get_New3([In][Optional][MarshalAs(UnmanagedType.Struct)] object filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [SpecialName]
+        [DispId(1610743849)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern object get_Restore2([In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743850)]
+        public virtual extern void InitNew2([In][Optional][MarshalAs(UnmanagedType.Struct)] object notused, [In][Optional][MarshalAs(UnmanagedType.Struct)] object notused2, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [DispId(1610743851)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitFromFile2([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object @readonly, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [DispId(1610743852)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitFromArchive2([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743853)]
+        public virtual extern void Run2([In][Optional][MarshalAs(UnmanagedType.Struct)] object @async);
+        [DispId(1610743854)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void InitFromTemplate2([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743858)]
+        public virtual extern void Export([In] HAPEXPType reptype, [In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [DispId(1610743859)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UIDisable([In][MarshalAs(UnmanagedType.BStr)] string Key);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743862)]
+        public virtual extern void InitFromXML([In][MarshalAs(UnmanagedType.BStr)] string argument);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        [SpecialName]
+        [DispId(1610743864)]
+        public virtual extern object get_RootModel([In][MarshalAs(UnmanagedType.BStr)] string path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743865)]
+        public virtual extern void InitFromArchive3([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [In][MarshalAs(UnmanagedType.Struct)] object open_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object host_type, [In][Optional][MarshalAs(UnmanagedType.Struct)] object node, [In][Optional][MarshalAs(UnmanagedType.Struct)] object username, [In][Optional][MarshalAs(UnmanagedType.Struct)] object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] object working_directory, [In][Optional][MarshalAs(UnmanagedType.Struct)] object failmode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743866)]
+        public virtual extern void Import([In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743868)]
+        public virtual extern void EditCompoundDocument([In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [DispId(1610743871)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RunScript([In][MarshalAs(UnmanagedType.BStr)] string filename);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743872)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AutoSave();
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743873)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Save2();
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743874)]
+        public virtual extern void SaveAs2([In][MarshalAs(UnmanagedType.BStr)] ref string filename, [Optional][In][MarshalAs(UnmanagedType.Struct)] object overwrite);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743875)]
+        public virtual extern void Quit([In][Optional][MarshalAs(UnmanagedType.Struct)] object reserved);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743876)]
+        public virtual extern void CloseDocument([In][Optional][MarshalAs(UnmanagedType.Struct)] object Save);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnDataChange([In] int dwCookie, [In] int nSeverity);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelneLia.LanroVex.Happ
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void IAPHappEvents_OnEngineCommandCompletedEventHandler();
+}

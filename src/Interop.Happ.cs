@@ -1,0 +1,170 @@
+namespace BelneLia.LanroVex.Happ
+{
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class IAPHappEvents_SinkHelper : IAPHappEvents
+    {
+        public IAPHappEvents_OnDialogSuppressedEventHandler m_OnDialogSuppressedDelegate;
+        public IAPHappEvents_OnControlPanelMessageEventHandler m_OnControlPanelMessageDelegate;
+        public IAPHappEvents_OnGUIClosingEventHandler m_OnGUIClosingDelegate;
+        public IAPHappEvents_OnInClosingEventHandler m_OnInClosingDelegate;
+        public IAPHappEvents_OnDataChangedEventHandler m_OnDataChangedDelegate;
+        public IAPHappEvents_OnUpdateMessageEventHandler m_OnUpdateMessageDelegate;
+        public IAPHappEvents_OnEngineCommandCompletedEventHandler m_OnEngineCommandCompletedDelegate;
+        public IAPHappEvents_OnBeforeCalculateEventHandler m_OnBeforeCalculateDelegate;
+        public IAPHappEvents_OnBeforeSaveEventHandler m_OnBeforeSaveDelegate;
+        public IAPHappEvents_OnCalculationCompletedEventHandler m_OnCalculationCompletedDelegate;
+        public IAPHappEvents_OnCalculationStoppedEventHandler m_OnCalculationStoppedDelegate;
+        public IAPHappEvents_OnGUIClosedEventHandler m_OnGUIClosedDelegate;
+        public IAPHappEvents_OnDocumentClosingEventHandler m_OnDocumentClosingDelegate;
+        public int m_dwCookie;
+
+        public void OnDialogSuppressed(string a, string b)
+        {
+            if (m_OnDialogSuppressedDelegate != null)
+            {
+                m_OnDialogSuppressedDelegate(a, b);
+                return;
+            }
+            return;
+        }
+
+        public void OnControlPanelMessage(int a, string b)
+        {
+            if (m_OnControlPanelMessageDelegate != null)
+            {
+                m_OnControlPanelMessageDelegate(a, b);
+                return;
+            }
+            return;
+        }
+
+        public void OnGUIClosing()
+        {
+            if (m_OnGUIClosingDelegate != null)
+            {
+                m_OnGUIClosingDelegate();
+                return;
+            }
+            return;
+        }
+
+        public void OnInClosing(int a, string b)
+        {
+            if (m_OnInClosingDelegate != null)
+            {
+                m_OnInClosingDelegate(a, b);
+                return;
+            }
+            return;
+        }
+
+        public void OnDataChanged(object a)
+        {
+            if (m_OnDataChangedDelegate != null)
+            {
+                m_OnDataChangedDelegate(a);
+                return;
+            }
+            return;
+        }
+
+        public void OnUpdateMessage(int a, string b, object c, int d)
+        {
+            if (m_OnUpdateMessageDelegate != null)
+            {
+                m_OnUpdateMessageDelegate(a, b, c, d);
+                return;
+            }
+            return;
+        }
+
+        public void OnEngineCommandCompleted()
+        {
+            if (m_OnEngineCommandCompletedDelegate != null)
+            {
+                m_OnEngineCommandCompletedDelegate();
+                return;
+            }
+            return;
+        }
+
+        public void OnBeforeCalculate(bool a, ref bool b)
+        {
+            if (m_OnBeforeCalculateDelegate != null)
+            {
+                m_OnBeforeCalculateDelegate(a, ref b);
+                return;
+            }
+            return;
+        }
+
+        public void OnBeforeSave(string a, ref bool b)
+        {
+            if (m_OnBeforeSaveDelegate != null)
+            {
+                m_OnBeforeSaveDelegate(a, ref b);
+                return;
+            }
+            return;
+        }
+
+        public void OnCalculationCompleted()
+        {
+            if (m_OnCalculationCompletedDelegate != null)
+            {
+                m_OnCalculationCompletedDelegate();
+                return;
+            }
+            return;
+        }
+
+        public void OnCalculationStopped()
+        {
+            if (m_OnCalculationStoppedDelegate != null)
+            {
+                m_OnCalculationStoppedDelegate();
+                return;
+            }
+            return;
+        }
+
+        public void OnGUIClosed()
+        {
+            if (m_OnGUIClosedDelegate != null)
+            {
+                m_OnGUIClosedDelegate();
+                return;
+            }
+            return;
+        }
+
+        public void OnDocumentClosing()
+        {
+            if (m_OnDocumentClosingDelegate != null)
+            {
+                m_OnDocumentClosingDelegate();
+                return;
+            }
+            return;
+        }
+
+        internal IAPHappEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnDialogSuppressedDelegate = null;
+            m_OnControlPanelMessageDelegate = null;
+            m_OnGUIClosingDelegate = null;
+            m_OnInClosingDelegate = null;
+            m_OnDataChangedDelegate = null;
+            m_OnUpdateMessageDelegate = null;
+            m_OnEngineCommandCompletedDelegate = null;
+            m_OnBeforeCalculateDelegate = null;
+            m_OnBeforeSaveDelegate = null;
+            m_OnCalculationCompletedDelegate = null;
+            m_OnCalculationStoppedDelegate = null;
+            m_OnGUIClosedDelegate = null;
+            m_OnDocumentClosingDelegate = null;
+        }
+    }
+}
