@@ -101,11 +101,11 @@ namespace BelneLia.LanroVex.Happ {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743836)]
-        public virtual extern void SaveLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] System.Runtime.InteropServices.ComTypes.IStream pStrm, [System.Runtime.InteropServices.InAttribute()] int format);
+        public virtual extern void SaveLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream pStrm, [System.Runtime.InteropServices.InAttribute()] int format);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743837)]
-        public virtual extern void LoadLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] System.Runtime.InteropServices.ComTypes.IStream pStrm, [System.Runtime.InteropServices.InAttribute()] int format);
+        public virtual extern void LoadLink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream pStrm, [System.Runtime.InteropServices.InAttribute()] int format);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743838)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -239,5 +239,31 @@ namespace BelneLia.LanroVex.Happ {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnDataChange([System.Runtime.InteropServices.InAttribute()] int dwCookie, [System.Runtime.InteropServices.InAttribute()] int nSeverity);
+
+        public virtual extern event IAPHappEvents_OnDialogSuppressedEventHandler OnDialogSuppressed;
+
+        public virtual extern event IAPHappEvents_OnControlPanelMessageEventHandler OnControlPanelMessage;
+
+        public virtual extern event IAPHappEvents_OnGUIClosingEventHandler OnGUIClosing;
+
+        public virtual extern event IAPHappEvents_OnInClosingEventHandler OnInClosing;
+
+        public virtual extern event IAPHappEvents_OnDataChangedEventHandler OnDataChanged;
+
+        public virtual extern event IAPHappEvents_OnUpdateMessageEventHandler OnUpdateMessage;
+
+        public virtual extern event IAPHappEvents_OnEngineCommandCompletedEventHandler OnEngineCommandCompleted;
+
+        public virtual extern event IAPHappEvents_OnBeforeCalculateEventHandler OnBeforeCalculate;
+
+        public virtual extern event IAPHappEvents_OnBeforeSaveEventHandler OnBeforeSave;
+
+        public virtual extern event IAPHappEvents_OnCalculationCompletedEventHandler OnCalculationCompleted;
+
+        public virtual extern event IAPHappEvents_OnCalculationStoppedEventHandler OnCalculationStopped;
+
+        public virtual extern event IAPHappEvents_OnGUIClosedEventHandler OnGUIClosed;
+
+        public virtual extern event IAPHappEvents_OnDocumentClosingEventHandler OnDocumentClosing;
     }
 }

@@ -202,5 +202,18 @@ namespace BelneLia.LanroVex.Happ
         public virtual extern void CloseDocument([In][Optional][MarshalAs(UnmanagedType.Struct)] object Save);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnDataChange([In] int dwCookie, [In] int nSeverity);
+        public virtual extern event IAPHappEvents_OnDialogSuppressedEventHandler OnDialogSuppressed;
+        public virtual extern event IAPHappEvents_OnControlPanelMessageEventHandler OnControlPanelMessage;
+        public virtual extern event IAPHappEvents_OnGUIClosingEventHandler OnGUIClosing;
+        public virtual extern event IAPHappEvents_OnInClosingEventHandler OnInClosing;
+        public virtual extern event IAPHappEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event IAPHappEvents_OnUpdateMessageEventHandler OnUpdateMessage;
+        public virtual extern event IAPHappEvents_OnEngineCommandCompletedEventHandler OnEngineCommandCompleted;
+        public virtual extern event IAPHappEvents_OnBeforeCalculateEventHandler OnBeforeCalculate;
+        public virtual extern event IAPHappEvents_OnBeforeSaveEventHandler OnBeforeSave;
+        public virtual extern event IAPHappEvents_OnCalculationCompletedEventHandler OnCalculationCompleted;
+        public virtual extern event IAPHappEvents_OnCalculationStoppedEventHandler OnCalculationStopped;
+        public virtual extern event IAPHappEvents_OnGUIClosedEventHandler OnGUIClosed;
+        public virtual extern event IAPHappEvents_OnDocumentClosingEventHandler OnDocumentClosing;
     }
 }

@@ -1,0 +1,28 @@
+namespace BelneLia.LanroVex.Happ
+{
+    public enum HAPCompStatusCode
+    {
+        HAP_RESULTS_SUCCESS = 1,
+        HAP_NORESULTS = 2,
+        HAP_RESULTS_WARNINGS = 4,
+        HAP_RESULTS_INACCESS = 8,
+        HAP_RESULTS_INCOMPAT = 16,
+        HAP_RESULTS_ERRORS = 32,
+        HAP_INPUT_INCOMPLETE = 64,
+        HAP_INPUT_COMPLETE = 128,
+        HAP_INPUT_INACCESS = 256,
+        HAP_INPUT_NEUTRAL = 512,
+        HAP_UNRECONCILED = 1024,
+        HAP_RECONCILED = 2048,
+        HAP_DISABLED = 4096,
+        HAP_ENABLED = 8192,
+        HAP_EOSYNC = 16384,
+        HAP_EOSYNC_WARNINGS = 32768,
+        HAP_EOSYNC_ERRORS = 65536,
+        HAP_EODISABLE = 2097152,
+        HAP_EOFAIL = 262144,
+        HAP_EOERROR = 524288,
+        HAP_EOSYNC_UNSYNC = 1048576,
+        HAP_NOT_RUN = 2097152
+    }
+}
