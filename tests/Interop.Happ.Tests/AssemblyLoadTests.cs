@@ -23,5 +23,13 @@ namespace Interop.Happ.Tests
                 }
             }
         }
+
+        [Fact]
+        public void NoTwoCompStatusCodesShareAValue()
+        {
+            int[] codes = (int[])Enum.GetValues(typeof(HAPCompStatusCode));
+
+            Assert.Equal(codes.Length, codes.Distinct().Count());
+        }
     }
 }

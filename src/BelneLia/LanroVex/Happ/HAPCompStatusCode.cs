@@ -19,7 +19,7 @@ namespace BelneLia.LanroVex.Happ
         HAP_EOSYNC = 16384,
         HAP_EOSYNC_WARNINGS = 32768,
         HAP_EOSYNC_ERRORS = 65536,
-        HAP_EODISABLE = 2097152,
+        HAP_EODISABLE = 131072,
         HAP_EOFAIL = 262144,
         HAP_EOERROR = 524288,
         HAP_EOSYNC_UNSYNC = 1048576,
