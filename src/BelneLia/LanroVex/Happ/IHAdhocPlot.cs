@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("623A7830-34F0-11D1-8A58-0000C0237DF9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("623A7830-34F0-11D1-8A58-0000C0237DF9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHAdhocPlot
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("72F9FD70-9ED4-11D0-9475-0000C07972E4"), ComImport, TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [Guid("72F9FD70-9ED4-11D0-9475-0000C07972E4"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHComposite
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]

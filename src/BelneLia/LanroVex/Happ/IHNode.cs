@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("8E567522-F9BA-11CF-90B2-0000C0A810C4"), TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), ComImport]
+    [Guid("8E567522-F9BA-11CF-90B2-0000C0A810C4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IHNode
     {
         [DispId(0x60020000)]

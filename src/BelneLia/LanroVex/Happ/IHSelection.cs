@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("71F9FD70-9ED4-11D0-9475-0000C07972E4"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("71F9FD70-9ED4-11D0-9475-0000C07972E4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHSelection
     {
         [DispId(0x60020000)]
@@ -14,7 +14,7 @@ namespace BelneLia.LanroVex.Happ
         [DispId(0x60020002)]
         int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)] get; }
         [DispId(0)]
-        object this[[In, MarshalAs(UnmanagedType.Struct)] object loc_or_name] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x00000000)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        object this[[In, MarshalAs(UnmanagedType.Struct)] object loc_or_name] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004), SpecialName]
         short get_ItemType([In, MarshalAs(UnmanagedType.Struct)] object loc_or_name);
         [DispId(0x60020005)]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("3E9D8E11-DBF3-4A5E-8922-5D9A7A4A6EBD"), TypeLibType((short) 0x0010), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("3E9D8E11-DBF3-4A5E-8922-5D9A7A4A6EBD"), TypeLibType(TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHSelectionCallback
     {
         [DispId(0x60010000)]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType((short) 0x0100), Guid("A6C7BBA9-6496-45C3-8C2E-88C43C87CA2B")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("A6C7BBA9-6496-45C3-8C2E-88C43C87CA2B")]
     public interface IHSimContainer64
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, Guid("35DD0090-488A-11D0-A90E-0000C0A118DB"), TypeLibType((short) 0x0100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComConversionLoss]
+    [ComImport, Guid("35DD0090-488A-11D0-A90E-0000C0A118DB"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComConversionLoss]
     public interface IHWinApp
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("8008C730-1A3E-11D1-8A4D-0000C0237DF9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8008C730-1A3E-11D1-8A4D-0000C0237DF9")]
     public interface IHWizardPlot
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), SpecialName]

@@ -4,7 +4,7 @@ namespace BelneLia.LanroVex.Happ
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("5DA88FB5-5B29-4EAE-ACDF-E45DE2319D99")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5DA88FB5-5B29-4EAE-ACDF-E45DE2319D99")]
     public interface IHWizardPlot2
     {
         [DispId(0x60020000)]

@@ -6,7 +6,7 @@ namespace BelneLia.LanroVex.Happ
 
     [ComImport()]
     [Guid("35F04526-F10A-4D0D-9C6D-193E8CCD3A5F")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
     public interface IHappConnectInfo
     {
         

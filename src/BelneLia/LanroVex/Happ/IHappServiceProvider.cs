@@ -6,7 +6,7 @@ namespace BelneLia.LanroVex.Happ
 
     [ComImport()]
     [Guid("F98A1533-D1C7-4222-903C-87E3D47589AA")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHappServiceProvider
     {
         

@@ -6,7 +6,7 @@ namespace BelneLia.LanroVex.Happ
 
     [ComImport()]
     [Guid("F9688B90-65A9-11D1-8A9D-0000C0237DF9")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMMControlVerb
     {
         

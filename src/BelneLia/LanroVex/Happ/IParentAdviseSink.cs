@@ -6,7 +6,7 @@ namespace BelneLia.LanroVex.Happ
 
     [ComImport()]
     [Guid("503FD631-F63E-11D1-8D3E-0000C033EAF2")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FOleAutomation)))]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IParentAdviseSink
     {

@@ -6,7 +6,7 @@ namespace BelneLia.LanroVex.Happ
 
     [ComImport()]
     [Guid("657E4330-ED8D-11D0-A991-0000C0237DF9")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IScrollAreaInfo
     {
 
