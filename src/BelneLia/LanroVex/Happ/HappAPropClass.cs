@@ -1,6 +1,4 @@
 namespace BelneLia.LanroVex.Happ {
-    using System.Runtime.InteropServices;
-    
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BelneLia.LanroVex.Happ.IAPHappEvents\0\0")]

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using BelneLia.LanroVex.Happ;
 
 namespace BelneLia.LanroVex.Happ
 {
-	// HappIPClass
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("BelneLia.LanroVex.Happ.IAPHappEvents\0\0")]
 	[Guid("4BDF1533-8792-40E1-B245-4513CE909F03")]
