@@ -34,7 +34,7 @@ namespace HappStandIn
         public IHNode get_LabelNode(int Dimension, int location, out object Label) => throw new NotSupportedException(nameof(get_LabelNode));
         public int get_LabelLocation(string Label, int Dimension) => throw new NotSupportedException(nameof(get_LabelLocation));
         public object get_LabelAttribute(int Dimension, int location, short attrnum, object force) => throw new NotSupportedException(nameof(get_LabelAttribute));
-        public void set_LabelAttribute(int Dimension, int location, short attrnum, object force, object retval) => throw new NotSupportedException(nameof(set_LabelAttribute));
+        public void set_LabelAttribute(int Dimension, int location, short attrnum, object force, object Value) => throw new NotSupportedException(nameof(set_LabelAttribute));
         public short get_LabelAttributeType(int Dimension, int location, short attrnum) => throw new NotSupportedException(nameof(get_LabelAttributeType));
         public IHNode Add(object loc_or_name, object loc_or_name2, object loc_or_name3, object loc_or_name4, object loc_or_name5) => throw new NotSupportedException(nameof(Add));
         public void Insert(IHNode element, object loc_or_name, object loc_or_name2, object loc_or_name3, object loc_or_name4, object loc_or_name5) => throw new NotSupportedException(nameof(Insert));

@@ -18,11 +18,11 @@ namespace BelneLia.LanroVex.Happ
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020014)]
         public virtual extern double get_XDataValue([In] int index, [In] int datano);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
-        public virtual extern void set_XData([In] int index, [In] int datano, [In] short attr, [In, MarshalAs(UnmanagedType.Struct)] object p3);
+        public virtual extern void set_XData([In] int index, [In] int datano, [In] short attr, [In, MarshalAs(UnmanagedType.Struct)] object Value);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020016)]
         public virtual extern double get_YDataValue([In] int index, [In] int datano);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020017)]
-        public virtual extern void set_YData([In] int index, [In] int datano, [In] short attr, [In, MarshalAs(UnmanagedType.Struct)] object p3);
+        public virtual extern void set_YData([In] int index, [In] int datano, [In] short attr, [In, MarshalAs(UnmanagedType.Struct)] object Value);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020018)]
         public virtual extern void GetXData([In] int index, [In] int datano, out short attr, [MarshalAs(UnmanagedType.Struct)] out object Value);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]

@@ -64,7 +64,7 @@ namespace BelneLia.LanroVex.Happ
         [System.Runtime.InteropServices.DispIdAttribute(1610743825)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_ErrorStatus([System.Runtime.InteropServices.InAttribute()] int index,
-                                                   [System.Runtime.InteropServices.InAttribute()] bool p1);
+                                                   [System.Runtime.InteropServices.InAttribute()] bool ErrorStatus);
 
         [System.Runtime.InteropServices.DispIdAttribute(1610743828)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -19,21 +19,21 @@ namespace BelneLia.LanroVex.Happ
         public IAPHappEvents_OnDocumentClosingEventHandler m_OnDocumentClosingDelegate;
         public int m_dwCookie;
 
-        public void OnDialogSuppressed(string a, string b)
+        public void OnDialogSuppressed(string msg, string result)
         {
             if (m_OnDialogSuppressedDelegate != null)
             {
-                m_OnDialogSuppressedDelegate(a, b);
+                m_OnDialogSuppressedDelegate(msg, result);
                 return;
             }
             return;
         }
 
-        public void OnControlPanelMessage(int a, string b)
+        public void OnControlPanelMessage(int Clear, string msg)
         {
             if (m_OnControlPanelMessageDelegate != null)
             {
-                m_OnControlPanelMessageDelegate(a, b);
+                m_OnControlPanelMessageDelegate(Clear, msg);
                 return;
             }
             return;
@@ -49,31 +49,31 @@ namespace BelneLia.LanroVex.Happ
             return;
         }
 
-        public void OnInClosing(int a, string b)
+        public void OnInClosing(int Clear, string msg)
         {
             if (m_OnInClosingDelegate != null)
             {
-                m_OnInClosingDelegate(a, b);
+                m_OnInClosingDelegate(Clear, msg);
                 return;
             }
             return;
         }
 
-        public void OnDataChanged(object a)
+        public void OnDataChanged(object pObj)
         {
             if (m_OnDataChangedDelegate != null)
             {
-                m_OnDataChangedDelegate(a);
+                m_OnDataChangedDelegate(pObj);
                 return;
             }
             return;
         }
 
-        public void OnUpdateMessage(int a, string b, object c, int d)
+        public void OnUpdateMessage(int msg_code, string msg_hint, object msg_object, int source_handle)
         {
             if (m_OnUpdateMessageDelegate != null)
             {
-                m_OnUpdateMessageDelegate(a, b, c, d);
+                m_OnUpdateMessageDelegate(msg_code, msg_hint, msg_object, source_handle);
                 return;
             }
             return;
@@ -89,21 +89,21 @@ namespace BelneLia.LanroVex.Happ
             return;
         }
 
-        public void OnBeforeCalculate(bool a, ref bool b)
+        public void OnBeforeCalculate(bool IsStep, ref bool Cancel)
         {
             if (m_OnBeforeCalculateDelegate != null)
             {
-                m_OnBeforeCalculateDelegate(a, ref b);
+                m_OnBeforeCalculateDelegate(IsStep, ref Cancel);
                 return;
             }
             return;
         }
 
-        public void OnBeforeSave(string a, ref bool b)
+        public void OnBeforeSave(string filename, ref bool Cancel)
         {
             if (m_OnBeforeSaveDelegate != null)
             {
-                m_OnBeforeSaveDelegate(a, ref b);
+                m_OnBeforeSaveDelegate(filename, ref Cancel);
                 return;
             }
             return;

@@ -138,7 +138,7 @@ namespace BelneLia.LanroVex.Happ
         [DispId(1610743842)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Dummy([In] HAPAttributeNumber __MIDL__IHNode0000, [In] HAPCompStatusCode __MIDL__IHNode0001);
+        void Dummy([In] HAPAttributeNumber attributeNumber, [In] HAPCompStatusCode statusCode);
         [DispId(1610743843)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Hide([In][MarshalAs(UnmanagedType.BStr)] string Name);

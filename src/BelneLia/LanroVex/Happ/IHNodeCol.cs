@@ -120,7 +120,7 @@ namespace BelneLia.LanroVex.Happ {
                     [In()] int location,
                     [In()] short attrnum,
                     [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object force,
-                    [In()] [MarshalAs(UnmanagedType.Struct)] object retval);
+                    [In()] [MarshalAs(UnmanagedType.Struct)] object Value);
         
         [DispId(1610743823)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

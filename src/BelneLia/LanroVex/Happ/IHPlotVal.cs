@@ -39,7 +39,7 @@ namespace BelneLia.LanroVex.Happ {
                     [In()] int index,
                     [In()] int datano,
                     [In()] short attr,
-                    [In()] [MarshalAs(UnmanagedType.Struct)] object p3);
+                    [In()] [MarshalAs(UnmanagedType.Struct)] object Value);
         
         [DispId(1610743830)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -53,7 +53,7 @@ namespace BelneLia.LanroVex.Happ {
                     [In()] int index,
                     [In()] int datano,
                     [In()] short attr,
-                    [In()] [MarshalAs(UnmanagedType.Struct)] object p3);
+                    [In()] [MarshalAs(UnmanagedType.Struct)] object Value);
         
         [DispId(1610743832)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -10,7 +10,7 @@ namespace BelneLia.LanroVex.Happ
         [DispId(0x60010000)]
         int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void LoadSelection([In, MarshalAs(UnmanagedType.Interface)] IHSelection arg1);
+        void LoadSelection([In, MarshalAs(UnmanagedType.Interface)] IHSelection pSelection);
         [DispId(0x60010002)]
         int EditsAllowed { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }

@@ -31,7 +31,7 @@ namespace BelneLia.LanroVex.Happ
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000F)]
         void Clear();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020011)]
-        void set_ErrorStatus([In] int index, [In] bool p1);
+        void set_ErrorStatus([In] int index, [In] bool ErrorStatus);
         [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall)]
         void GetIndependentVariable([MarshalAs(UnmanagedType.BStr)] out string indepvar);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
