@@ -33,9 +33,7 @@ namespace BelneLia.LanroVex.Happ
                     Init();
                 }
                 IAPHappEvents_SinkHelper helper = new IAPHappEvents_SinkHelper();
-                int pdwCookie;
-                m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 setDelegate(helper);
                 m_aEventSinkHelpers.Add(helper);
             }
