@@ -24,9 +24,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnDialogSuppressedDelegate != null)
             {
                 m_OnDialogSuppressedDelegate(msg, result);
-                return;
             }
-            return;
         }
 
         public void OnControlPanelMessage(int Clear, string msg)
@@ -34,9 +32,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnControlPanelMessageDelegate != null)
             {
                 m_OnControlPanelMessageDelegate(Clear, msg);
-                return;
             }
-            return;
         }
 
         public void OnGUIClosing()
@@ -44,9 +40,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnGUIClosingDelegate != null)
             {
                 m_OnGUIClosingDelegate();
-                return;
             }
-            return;
         }
 
         public void OnInClosing(int Clear, string msg)
@@ -54,9 +48,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnInClosingDelegate != null)
             {
                 m_OnInClosingDelegate(Clear, msg);
-                return;
             }
-            return;
         }
 
         public void OnDataChanged(object pObj)
@@ -64,9 +56,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnDataChangedDelegate != null)
             {
                 m_OnDataChangedDelegate(pObj);
-                return;
             }
-            return;
         }
 
         public void OnUpdateMessage(int msg_code, string msg_hint, object msg_object, int source_handle)
@@ -74,9 +64,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnUpdateMessageDelegate != null)
             {
                 m_OnUpdateMessageDelegate(msg_code, msg_hint, msg_object, source_handle);
-                return;
             }
-            return;
         }
 
         public void OnEngineCommandCompleted()
@@ -84,9 +72,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnEngineCommandCompletedDelegate != null)
             {
                 m_OnEngineCommandCompletedDelegate();
-                return;
             }
-            return;
         }
 
         public void OnBeforeCalculate(bool IsStep, ref bool Cancel)
@@ -94,9 +80,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnBeforeCalculateDelegate != null)
             {
                 m_OnBeforeCalculateDelegate(IsStep, ref Cancel);
-                return;
             }
-            return;
         }
 
         public void OnBeforeSave(string filename, ref bool Cancel)
@@ -104,9 +88,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnBeforeSaveDelegate != null)
             {
                 m_OnBeforeSaveDelegate(filename, ref Cancel);
-                return;
             }
-            return;
         }
 
         public void OnCalculationCompleted()
@@ -114,9 +96,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnCalculationCompletedDelegate != null)
             {
                 m_OnCalculationCompletedDelegate();
-                return;
             }
-            return;
         }
 
         public void OnCalculationStopped()
@@ -124,9 +104,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnCalculationStoppedDelegate != null)
             {
                 m_OnCalculationStoppedDelegate();
-                return;
             }
-            return;
         }
 
         public void OnGUIClosed()
@@ -134,9 +112,7 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnGUIClosedDelegate != null)
             {
                 m_OnGUIClosedDelegate();
-                return;
             }
-            return;
         }
 
         public void OnDocumentClosing()
@@ -144,27 +120,11 @@ namespace BelneLia.LanroVex.Happ
             if (m_OnDocumentClosingDelegate != null)
             {
                 m_OnDocumentClosingDelegate();
-                return;
             }
-            return;
         }
 
         internal IAPHappEvents_SinkHelper()
         {
-            m_dwCookie = 0;
-            m_OnDialogSuppressedDelegate = null;
-            m_OnControlPanelMessageDelegate = null;
-            m_OnGUIClosingDelegate = null;
-            m_OnInClosingDelegate = null;
-            m_OnDataChangedDelegate = null;
-            m_OnUpdateMessageDelegate = null;
-            m_OnEngineCommandCompletedDelegate = null;
-            m_OnBeforeCalculateDelegate = null;
-            m_OnBeforeSaveDelegate = null;
-            m_OnCalculationCompletedDelegate = null;
-            m_OnCalculationStoppedDelegate = null;
-            m_OnGUIClosedDelegate = null;
-            m_OnDocumentClosingDelegate = null;
         }
     }
 }
